@@ -8,7 +8,6 @@ namespace Practikal1 {
     public partial class MainForm : Form {
         private String summary = null;
         private List<String> answerList = null;
-        private bool isNewLine = false;
         Random rd = null;
 
         public MainForm() {
@@ -27,20 +26,10 @@ namespace Practikal1 {
                 richTxtBoxQuestion.Focus();
 
                 if(richTxtBoxQuestion.Text.Length > 0) {
-                    if(isNewLine == true) {
 
-                        // No "\n" before "Answer:", since the question typed with Enter already
-                        // ends with a newline.
-                        summary = richTxtBoxChat.Text + "Question: " + richTxtBoxQuestion.Text + "Answer: " + answerList[rd.Next(answerList.Count)] + "\n";
-                        isNewLine = false;
-
-                    } else {
-
-                        // The chat is rebuilt from its whole text on every question, so each reply
-                        // costs time in proportion to the log length.
-                        summary = richTxtBoxChat.Text + "Question: " + richTxtBoxQuestion.Text + "\nAnswer: " + answerList[rd.Next(answerList.Count)] + "\n";
-
-                    }
+                    // The chat is rebuilt from its whole text on every question, so each reply
+                    // costs time in proportion to the log length.
+                    summary = richTxtBoxChat.Text + "Question: " + richTxtBoxQuestion.Text + "\nAnswer: " + answerList[rd.Next(answerList.Count)] + "\n";
 
                     richTxtBoxQuestion.Clear();
                     Cursor = Cursors.WaitCursor;
@@ -83,12 +72,12 @@ namespace Practikal1 {
         }
 
         /// <summary>
-        /// Any control character, including Backspace and Tab, submits. Enter also sets isNewLine,
-        /// because the RichTextBox has already put the newline into the question text.
+        /// Enter submits the question and is marked handled, so that its newline never reaches the
+        /// question box. Every other key edits the question.
         /// </summary>
         private void richTxtBoxQuestion_KeyPress(object sender, KeyPressEventArgs e) {
-            if(Char.IsControl(e.KeyChar)) {
-                if(e.KeyChar == '\r') isNewLine = true;
+            if(e.KeyChar == '\r') {
+                e.Handled = true;
                 btnOK_Click(null, null);
             }
         }

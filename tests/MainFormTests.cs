@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,6 +9,10 @@ namespace Practikal1.Tests {
             MainForm form = new MainForm();
             form.Show();
             return form;
+        }
+
+        private static void AssertAnswered(String question, String chat) {
+            Assert.Matches("^Question: " + question + "\nAnswer: .+\n\\z", chat);
         }
 
         [Fact]
@@ -29,14 +34,14 @@ namespace Practikal1.Tests {
 
                 question.Text = "Will it rain";
                 ok.PerformClick();
-                Assert.Matches("^Question: Will it rain\nAnswer: .+\n$", chat.Text);
+                AssertAnswered("Will it rain", chat.Text);
                 Assert.Equal("", question.Text);
 
                 String first = chat.Text;
                 question.Text = "Second";
                 ok.PerformClick();
                 Assert.StartsWith(first, chat.Text);
-                Assert.Matches("^Question: Second\nAnswer: .+\n$", chat.Text.Substring(first.Length));
+                AssertAnswered("Second", chat.Text.Substring(first.Length));
             }
         }
 
@@ -45,6 +50,25 @@ namespace Practikal1.Tests {
             using(MainForm form = ShowForm()) {
                 ((Button)form.Controls["btnOK"]).PerformClick();
                 Assert.Equal("", form.Controls["richTxtBoxChat"].Text);
+            }
+        }
+
+        [Fact]
+        public void EnterSendsTheQuestionAndOtherKeysEditIt() {
+            using(MainForm form = ShowForm()) {
+                Control chat = form.Controls["richTxtBoxChat"], question = form.Controls["richTxtBoxQuestion"];
+                MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+                KeyPressEventArgs backspace = new KeyPressEventArgs('\b'), enter = new KeyPressEventArgs('\r');
+
+                question.Text = "Will it rain";
+                onKeyPress.Invoke(question, new object[] { backspace });
+                Assert.False(backspace.Handled);
+                Assert.Equal("", chat.Text);
+
+                onKeyPress.Invoke(question, new object[] { enter });
+                Assert.True(enter.Handled);
+                AssertAnswered("Will it rain", chat.Text);
+                Assert.Equal("", question.Text);
             }
         }
     }
